@@ -1,0 +1,95 @@
+using TelreVio.Conversions;
+using TelreVio.ElementUtils;
+using TelreVio.GlobalConstants;
+using TelreVio.Models;
+using TelreVio.Utilities.General;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Mechanical;
+using Autodesk.Revit.UI;
+using Autodesk.Revit.UI.Selection;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Collections.Generic;
+using System.Security.Cryptography.X509Certificates;
+
+namespace TelreVio.Revit.Extentions.VB;
+    public class GlobalConstantsIE
+    {
+        internal const string RulesConfigurationChangesVersion =
+    "1.1";
+
+        internal const string RulesConfigurationFileName =
+    "_RulesConfiguration.xml";
+
+        internal const string RulesConfigurationChangesFileName =
+    "_RulesConfigurationChanges.xml";
+
+        internal const string ElementGroupingRoomNumber =
+    "RoomNumber";
+
+        internal const string RoomPowerParameterName =
+    "Design Heating Load";
+
+        internal const string ElementTypePowerParameterName =
+    "Power";
+
+        internal const string HostID =
+    "HostID";
+
+        internal const string BeamDetailType =
+    "Beam Detail Type";
+
+        internal const string H3 =
+    "H3";
+
+        internal const string ColumnDetailType =
+    "Column Detail Type";
+
+        internal const string DistanceTo_ParameterName =
+    "Distance To";
+
+        internal const string ConnectionRotation_ParameterName =
+    "Connection Rotation";
+                                 /// <summary>
+                                 /// Public const: other assemblies copy this value in when they
+                                 /// compile, so changing it needs them rebuilt.
+                                 /// </summary>
+                                 public const string ConnectionType_RuleParameterName = "ConnectionType";
+                                 internal const string ConnectionType_V_RuleParameterName = "V";
+                                 internal const string ConnectionType_H_RuleParameterName = "H";
+                                 internal const string ConnectionDirection_RuleParameterName = "ConnectionDirection";
+                                 internal const string Connect2Category_RuleParameterName = "Connect2Category";
+                                 internal const string IntersectionCategory_RuleParameterName = "IntersectionCategory";
+                                 internal const string IntersectionFamilyType_RuleParameterName = "IntersectionFamilyType";
+                                 internal const string IntersectionMaxDistance_RuleParameterName = "IntersectionMaxDistance";
+
+        /// <summary>
+        /// Being const, checks on these switches are fixed when compiling.
+        /// </summary>
+        internal const bool AllowVerticalElementsInHorizontalFaceInsert =
+    true;
+
+        internal const bool AllowVerticalElementsInSplit =
+    true;
+
+        internal const string Rule_FieldName =
+    "Rule";
+
+        /// <summary>
+        /// A static field rather than a const, so it can be switched while running.
+        /// </summary>
+        internal static bool ShowAdditionalParameters =
+    true;
+
+        internal static bool IsSmartHangers =
+    false;
+
+        /// <summary>
+        /// The last five entries repeat the values of the rule field constants above as literals,
+        /// so renaming one of those fields means editing this list too. The list is static and
+        /// mutable, so its order can change at run time.
+        /// </summary>
+        internal static List<string> SmartHangersRulesOrder =
+    new List<string>{"LayoutRule", "LayoutRuleValue", "Justification", "SEExtension", "SEExtensionOption", "Offset", "ConnectionType", "ConnectionDirection", "Connect2Category", "IntersectionCategory", "IntersectionFamilyType"};
+    }

@@ -1,0 +1,15 @@
+using System.Windows;
+using TelreVio.CommonControls;
+using TelreVio.Utilities;
+
+namespace TelreVio.CommonControls.Notification
+{
+    public partial class NotificationWindow : Window
+    {
+        public NotificationWindow()
+        {
+            // Loads the paired XAML; must run before any markup-defined members are used.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+
+using TelreVio.CncWood.ExporterConfiguration.OrderFramesBy;
+
+namespace TelreVio.CncWood.ExporterConfiguration.OrderFramesBy
+{
+	/// <summary>
+	/// Interaction logic for OrderFramesByView.xaml
+	/// </summary>
+	public partial class OrderFramesByView : UserControl
+	{
+		public OrderFramesByView()
+		{
+			// Creates OrderByControl and OrderMembersByControl; both are null before this call.
+			InitializeComponent();
+		}
+	}
+}

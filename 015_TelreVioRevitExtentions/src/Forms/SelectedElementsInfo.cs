@@ -1,0 +1,71 @@
+using Autodesk.Revit.DB;
+namespace TelreVio.Revit.Extentions.Forms
+{
+    public class SelectedElementsInfo
+    {
+        private ElementId? _id;
+        private XYZ _insertionPoint;
+        private Element _host;
+        private XYZ? _facingOrientation;
+        private XYZ? _handOrientation;
+        private double _rotation;
+        public XYZ? HandOrientation
+        {
+            get { return _handOrientation; }
+            set { _handOrientation = value; }
+        }
+        /// <summary>
+        /// May still return null: the field is nullable and the shorter constructor never sets it.
+        /// </summary>
+        public XYZ FacingOrientation
+        {
+            get { return _facingOrientation; }
+            set { _facingOrientation = value; }
+        }
+        public double Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+        public Element Host
+        {
+            get { return _host; }
+            set { _host = value; }
+        }
+        /// <summary>
+        /// Leaves both orientations null and rotation zero, so check them before restoring a facing
+        /// or hand direction.
+        /// </summary>
+        public SelectedElementsInfo(ElementId? id, XYZ insertionPoint, Element host)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+        /// <summary>
+        /// Stores every value as given; nothing is normalized or validated.
+        /// </summary>
+        public SelectedElementsInfo(ElementId? id, XYZ insertionPoint, Element host,
+            XYZ? facing, double rotation, XYZ? handOrientation)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+
+        public XYZ InsertionPoint
+        {
+            get { return _insertionPoint; }
+            set { _insertionPoint = value; }
+        }
+
+        public ElementId? Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+    }
+}
