@@ -1,0 +1,6 @@
+namespace TelreVio.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TelreVio.Revit.ExcelReader.Utils
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using Autodesk.Revit.DB;
+
+namespace TelreVio.Geometry;
+
+public static class LineUtils
+{
+	/// <summary>
+	/// Start is compared with start and end with end, so a reversed line is not equal.
+	/// </summary>
+	public static bool AreLinesEqual(Line line1, Line line2)
+	{
+		return CurveUtils.GetEndPoint(line1, 0).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 0))
+			&& CurveUtils.GetEndPoint(line1, 1).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 1));
+	}
+}

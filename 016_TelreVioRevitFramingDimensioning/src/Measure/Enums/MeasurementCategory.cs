@@ -1,0 +1,8 @@
+namespace TelreVio.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+	public enum MeasurementCategory
+	{
+		None,
+		Sloped
+	}
+}
