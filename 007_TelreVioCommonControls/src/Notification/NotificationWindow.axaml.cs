@@ -1,6 +1,5 @@
 using System.Windows;
 using TelreVio.CommonControls;
-using TelreVio.Utilities;
 
 namespace TelreVio.CommonControls.Notification
 {

@@ -1,0 +1,6 @@
+namespace TelreVio.Wpf.Styles;
+public enum ThemeType
+{
+	Light,
+	Dark
+}

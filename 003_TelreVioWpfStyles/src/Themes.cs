@@ -1,0 +1,12 @@
+namespace TelreVio.Wpf.Styles;
+public class CommonTheme : IThemeResources
+{
+}
+
+public class LightTheme : IThemeResources
+{
+}
+
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,4 @@
+namespace TelreVio.Wpf.Styles;
+public class WpfStylesPreload
+{
+}

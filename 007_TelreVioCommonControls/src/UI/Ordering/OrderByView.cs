@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace TelreVio.CommonControls.UI.Ordering;
+
+public class OrderByView : UserControl
+{
+}
