@@ -1,12 +1,5 @@
-using TelreVio.Conversions;
-using TelreVio.ElementUtils;
-using TelreVio.GlobalConstants;
-using TelreVio.Models;
-using TelreVio.Utilities.General;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Selection;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

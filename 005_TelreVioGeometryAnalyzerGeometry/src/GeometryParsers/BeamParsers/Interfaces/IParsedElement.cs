@@ -1,0 +1,4 @@
+namespace TelreVio.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+public interface IParsedElement
+{
+}

@@ -1,0 +1,4 @@
+namespace TelreVio.GeometryAnalyzer.Models;
+public class FaceInfo
+{
+}

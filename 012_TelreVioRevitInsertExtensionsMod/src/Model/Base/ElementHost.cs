@@ -1,0 +1,14 @@
+using Autodesk.Revit.DB;
+
+namespace TelreVio.Revit.InsertExtensions.Model.Base
+{
+    public class ElementHost
+    {
+        public ElementHost(Element element)
+        {
+            Element = element;
+        }
+
+        public Element Element { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace TelreVio.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules
+{
+    public class SDRule
+    {
+    }
+}
