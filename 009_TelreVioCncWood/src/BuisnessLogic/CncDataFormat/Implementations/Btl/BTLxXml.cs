@@ -1,0 +1,12 @@
+using TelreVio.Revit.FramingExtensions4D.Classes.CNC.MarkingConfig;
+
+public class BTLxXml
+{
+    public class TextType
+    {
+        public bool RotatedAsOverllaping { get; set; }
+        public BtlMarkingTextYesNo TextYesNo { get; set; }
+        public BtlMarkingVerticalPosition VerticalPosition { get; set; }
+        public BtlMarkingHorizontalPosition HorizontalPosition { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace TelreVio.Common.ValueProviders.Interfaces;
+public interface IValueProvider<TIn, TOut> {
+  TOut Provide(TIn value);
+}
