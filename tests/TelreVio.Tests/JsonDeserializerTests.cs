@@ -27,6 +27,10 @@ public class JsonDeserializerTests
         Assert.Equal(3, JsonDeserializer<Item>.DeserializeJsonFromPath(one).Count);
         Assert.Equal(new[] { "Stud", "Plate" }, JsonDeserializer<Item>.DeserializeJsonFromPathList(list).Select(i => i.Name));
         Assert.Equal(new[] { 3, 2 }, JsonDeserializer<List<Item>>.DeserializeJsonFromPath(list).Select(i => i.Count));
+
+        string marked = Path.GetTempFileName();
+        File.WriteAllText(marked, "{\"Name\":\"Stud\"}", new System.Text.UTF8Encoding(true));
+        Assert.Equal("Stud", JsonDeserializer<Item>.DeserializeJsonFromUrl(new Uri(marked).AbsoluteUri).Name);
     }
 
     [Fact]

@@ -15,8 +15,9 @@ public class JsonDeserializer<T>
         // Download errors are not caught here; only the parsing failures below are.
         using var webClient = new WebClient();
         var data = webClient.DownloadData(url);
-        // Bytes are always decoded as UTF-8, whatever charset the response declares.
-        var jsonString = Encoding.UTF8.GetString(data);
+        // Decoded as UTF-8 unless a byte order mark says otherwise, and without the mark, as
+        // File.ReadAllText does; the charset the response declares is not used.
+        var jsonString = new StreamReader(new MemoryStream(data), Encoding.UTF8).ReadToEnd();
         try
         {
             T? jsonResult = JsonConvert.DeserializeObject<T>(jsonString);
