@@ -1,5 +1,4 @@
 using System.Windows;
-using TelreVio.CommonControls;
 
 namespace TelreVio.CommonControls.Notification
 {

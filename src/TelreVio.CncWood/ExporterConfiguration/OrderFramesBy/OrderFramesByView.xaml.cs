@@ -1,7 +1,5 @@
 using System.Windows.Controls;
 
-using TelreVio.CncWood.ExporterConfiguration.OrderFramesBy;
-
 namespace TelreVio.CncWood.ExporterConfiguration.OrderFramesBy
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 
-using TelreVio.CncWood.ExporterConfiguration.ProjectInfo;
 using TelreVio.CommonControls.UI;
 
 namespace TelreVio.CncWood.ExporterConfiguration.ProjectInfo
