@@ -53,22 +53,15 @@ namespace Autodesk.Revit.DB
 
     public class FailuresAccessor
     {
-        private readonly string _transactionName;
         private readonly Dictionary<FailureMessageAccessor, IList<FailureResolutionType>> _messages;
 
         /// <summary>
         /// Each message comes with the resolution types already attempted for it, in message order.
         /// </summary>
-        public FailuresAccessor(string transactionName,
-            Dictionary<FailureMessageAccessor, IList<FailureResolutionType>> messages)
-        {
-            _transactionName = transactionName;
+        public FailuresAccessor(Dictionary<FailureMessageAccessor, IList<FailureResolutionType>> messages) =>
             _messages = messages;
-        }
 
         public IList<FailureMessageAccessor> GetFailureMessages() => _messages.Keys.ToList();
-
-        public string GetTransactionName() => _transactionName;
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor message) =>
             _messages[message];

@@ -39,7 +39,7 @@ public class RevitExtentionsTests
             [new FailureMessageAccessor(new FailureDefinitionId(Guid.NewGuid()))] = new List<FailureResolutionType>(),
             [new FailureMessageAccessor(id)] = attempted,
         };
-        return new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor("Replace", messages));
+        return new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor(messages));
     }
 
     [Fact]

@@ -20,8 +20,7 @@ public class JsonDeserializer<T>
         var jsonString = new StreamReader(new MemoryStream(data), Encoding.UTF8).ReadToEnd();
         try
         {
-            T? jsonResult = JsonConvert.DeserializeObject<T>(jsonString);
-            return jsonResult;
+            return JsonConvert.DeserializeObject<T>(jsonString);
         }
         catch (Exception)
         {
@@ -39,10 +38,7 @@ public class JsonDeserializer<T>
         // Read and parse errors reach the caller here, unlike the string and URL versions.
         var jsonString = File.ReadAllText(path);
 
-
-        var jsonResult = JsonConvert.DeserializeObject<List<T>>(jsonString);
-
-        return jsonResult;
+        return JsonConvert.DeserializeObject<List<T>>(jsonString);
     }
 
     /// <summary>  
@@ -51,8 +47,7 @@ public class JsonDeserializer<T>
     public static T DeserializeJsonFromPath(string path)
     {
         var jsonString = File.ReadAllText(path);
-        var jsonResult = JsonConvert.DeserializeObject<T>(jsonString);
-        return jsonResult;
+        return JsonConvert.DeserializeObject<T>(jsonString);
     }
 
     /// <summary>  
@@ -62,8 +57,7 @@ public class JsonDeserializer<T>
     {
         try
         {
-            T? jsonResult = JsonConvert.DeserializeObject<T>(json);
-            return jsonResult;
+            return JsonConvert.DeserializeObject<T>(json);
         }
         catch
         {
@@ -75,8 +69,7 @@ public class JsonDeserializer<T>
     {
         try
         {
-            string? jsonResult = JsonConvert.SerializeObject(json);
-            return jsonResult;
+            return JsonConvert.SerializeObject(json);
         }
         catch
         {
