@@ -79,10 +79,8 @@ namespace TelreVio.Revit.Extentions.VB;
     false;
 
         /// <summary>
-        /// The last five entries repeat the values of the rule field constants above as literals,
-        /// so renaming one of those fields means editing this list too. The list is static and
-        /// mutable, so its order can change at run time.
+        /// The list is static and mutable, so its order can change at run time.
         /// </summary>
         internal static List<string> SmartHangersRulesOrder =
-    new List<string>{"LayoutRule", "LayoutRuleValue", "Justification", "SEExtension", "SEExtensionOption", "Offset", "ConnectionType", "ConnectionDirection", "Connect2Category", "IntersectionCategory", "IntersectionFamilyType"};
+    new List<string>{"LayoutRule", "LayoutRuleValue", "Justification", "SEExtension", "SEExtensionOption", "Offset", ConnectionType_RuleParameterName, ConnectionDirection_RuleParameterName, Connect2Category_RuleParameterName, IntersectionCategory_RuleParameterName, IntersectionFamilyType_RuleParameterName};
     }
