@@ -30,9 +30,6 @@ public class XYZ
 
     public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
 
-    public XYZ CrossProduct(XYZ other) =>
-        new(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
-
     public double GetLength() => Math.Sqrt(DotProduct(this));
 
     public XYZ Normalize() => GetLength() < Tolerance ? Zero : this * (1 / GetLength());
